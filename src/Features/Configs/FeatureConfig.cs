@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Assets.Scripts.System.Features.Configs
+{
+    public class FeatureConfig
+    {
+        public GameObject GameObject { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Assets.Scripts.System.Slam.Milestones
+{
+    public enum MilestoneType
+    {
+        Mission,
+        Achievement
+    }
+}

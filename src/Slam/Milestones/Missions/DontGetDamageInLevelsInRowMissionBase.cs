@@ -1,0 +1,23 @@
+using System.ComponentModel;
+using Assets.Scripts.System.Slam.Model;
+
+namespace Assets.Scripts.System.Slam.Milestones.Missions
+{
+    public abstract class DontGetDamageInLevelsInRowMissionBase : MissionCheckedAtLevelEndBase
+    {
+        private readonly int levels;
+        private int count;
+
+        protected DontGetDamageInLevelsInRowMissionBase(MissionType missionType, int levels)
+            : base(MilestoneType.Mission, missionType)
+        {
+            this.levels = levels;
+        }
+
+        protected override void OnLevelEnded(PropertyChangedEventArgs args, INotifyPropertyChanged instance)
+        {
+            count = ((LevelMetrics)instance).DamageTaken > 0 ? 0 : count + 1;
+            if (count >= levels) Complete();
+        }
+    }
+}

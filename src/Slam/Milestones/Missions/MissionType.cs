@@ -1,0 +1,7 @@
+namespace Assets.Scripts.System.Slam.Milestones.Missions
+{
+    public enum MissionType
+    {
+        Bronze
+    }
+}

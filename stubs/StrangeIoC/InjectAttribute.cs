@@ -1,0 +1,8 @@
+// Small replacement for the StrangeIoC injector.
+using System;
+
+namespace strange.extensions.injector.api
+{
+    public class InjectAttribute : Attribute
+    { }
+}

@@ -1,0 +1,7 @@
+// Plain stand-in for Unity's AnimatorStateInfo.
+namespace UnityEngine
+{
+    public struct AnimatorStateInfo
+    {
+    }
+}
